@@ -131,8 +131,7 @@ namespace BracoRobo.Classes
             // Only the offset from the modelled spot is returned, because the letter mesh already
             // sits at its original position; a letter that has not moved gives the identity
             // matrix.
-            Vector3 aux = posicaoLetraX - posicaoLetraXOriginal;
-            return Matrix.CreateTranslation(aux);
+            return Matrix.CreateTranslation(posicaoLetraX - posicaoLetraXOriginal);
         }
         /// <summary>
         /// Calcula a matriz de deslocamento da letra Y
@@ -140,8 +139,7 @@ namespace BracoRobo.Classes
         /// <returns>Matriz de deslocamento da letra Y</returns>
         public Matrix matrizTranslacaoLetraY()
         {
-            Vector3 aux = posicaoLetraY - posicaoLetraYOriginal;
-            return Matrix.CreateTranslation(aux);
+            return Matrix.CreateTranslation(posicaoLetraY - posicaoLetraYOriginal);
         }
         /// <summary>
         /// Calcula a matriz de deslocamento da letra Z
@@ -149,8 +147,7 @@ namespace BracoRobo.Classes
         /// <returns>Matriz de deslocamento da letra Z</returns>
         public Matrix matrizTranslacaoLetraZ()
         {
-            Vector3 aux = posicaoLetraZ - posicaoLetraZOriginal;
-            return Matrix.CreateTranslation(aux);
+            return Matrix.CreateTranslation(posicaoLetraZ - posicaoLetraZOriginal);
         }       
         /// <summary>
         /// Calcula a matriz da posição da letra X
