@@ -17,9 +17,9 @@ namespace BracoRobo.Testes
         public void RedimensionaCadaEixoSoNaDirecaoDoSeuModelo()
         {
             EixosCartesianos eixos = new EixosCartesianos();
-            eixos.tamanhoEixoX = 8.452f * 2;
-            eixos.tamanhoEixoY = 8.452f / 2;
-            eixos.tamanhoEixoZ = 8.452f * 3;
+            eixos.tamanhoEixoX = eixos.tamanhoEixoXOriginal * 2;
+            eixos.tamanhoEixoY = eixos.tamanhoEixoYOriginal / 2;
+            eixos.tamanhoEixoZ = eixos.tamanhoEixoZOriginal * 3;
 
             Assert.Equal(Matrix.CreateScale(1, 1, 2), eixos.matrizTamanhoEixoX());
             Assert.Equal(Matrix.CreateScale(0.5f, 1, 1), eixos.matrizTamanhoEixoY());
@@ -38,7 +38,7 @@ namespace BracoRobo.Testes
             eixos.posicaoLetraY = new Vector3(-10, 1, 2);
 
             Assert.Equal(Matrix.CreateTranslation(0, 0, -4), eixos.matrizTranslacaoLetraX());
-            Assert.Equal(Matrix.CreateTranslation(new Vector3(-10, 1, 2) - new Vector3(-8.934976f, 0, 0)),
+            Assert.Equal(Matrix.CreateTranslation(new Vector3(-10, 1, 2) - eixos.posicaoLetraYOriginal),
                 eixos.matrizTranslacaoLetraY());
             Assert.Equal(Matrix.Identity, eixos.matrizTranslacaoLetraZ());
             Assert.Equal(new Vector3(0, 0, -8.909545f), eixos.posicaoLetraXOriginal);
@@ -56,7 +56,7 @@ namespace BracoRobo.Testes
 
             Assert.Equal(Matrix.CreateTranslation(1, 2, 3), eixos.matrizPosicaoLetraX());
             Assert.Equal(Matrix.CreateTranslation(-4, 5, 6), eixos.matrizPosicaoLetraY());
-            Assert.Equal(Matrix.CreateTranslation(0, 9.430018f, 0), eixos.matrizPosicaoLetraZ());
+            Assert.Equal(Matrix.CreateTranslation(eixos.posicaoLetraZOriginal), eixos.matrizPosicaoLetraZ());
         }
     }
 }
